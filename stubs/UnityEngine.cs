@@ -251,7 +251,7 @@ namespace UnityEngine
     // Kept across runs in one file, as Unity keeps them: ~/.config/unity3d/EvmeVia/PopMusicMaker/prefs, a line a key.
     public static class PlayerPrefs
     {
-        static readonly string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".config", "unity3d", "EvmeVia", "PopMusicMaker", "prefs");
+        static readonly string file = Path.Combine(Environment.GetEnvironmentVariable("HOME"), ".config", "unity3d", "EvmeVia", "PopMusicMaker", "prefs");
         static Dictionary<string, string> prefs;
 
         static Dictionary<string, string> Prefs
