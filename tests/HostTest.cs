@@ -9,6 +9,8 @@ using Xunit;
 // Each test starts the host's scene from empty prefs and empty sound folders, types commands and reads what they print.
 public abstract class HostTest : IDisposable
 {
+    protected const string MySounds = "/mnt/sdcard/mysounds/";
+    protected const string Recordings = "/sdcard/RecordedSounds/";
     readonly StringWriter output = new StringWriter();
     readonly TextWriter console = Console.Out;
 
@@ -22,7 +24,7 @@ public abstract class HostTest : IDisposable
     protected HostTest()
     {
         PlayerPrefs.DeleteAll();
-        foreach (string folder in new[] { "/mnt/sdcard/mysounds", "/sdcard/RecordedSounds" })
+        foreach (string folder in new[] { MySounds, Recordings })
             if (Directory.Exists(folder))
                 foreach (string file in Directory.GetFiles(folder)) File.Delete(file);
         Console.SetOut(output);
@@ -31,6 +33,12 @@ public abstract class HostTest : IDisposable
     protected void Start()
     {
         PlayerLoop.Boot(Program.BuildScene);
+    }
+
+    // Puts a short silent WAV among the user's own sounds.
+    protected static void PutSound(string name)
+    {
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "Assets", "Resources", "samplea", "b.wav"), MySounds + name);
     }
 
     // Runs the commands, one a line, and returns what they printed.

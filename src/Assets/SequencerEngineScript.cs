@@ -486,8 +486,8 @@ CustomSesNumunelerininisiklariniYak();
         }
     }
     IEnumerator LoadAudio(int ChoicefromArray) {
-        if (MusicFolder.GetFiles()[ChoicefromArray].Exists) {
-            AudioLoaderHelper = new WWW("file:///" + MusicFolder.GetFiles()[ChoicefromArray].FullName);
+        if (MusicFolder.GetFiles()[ChoicefromArray - 65].Exists) {
+            AudioLoaderHelper = new WWW("file:///" + MusicFolder.GetFiles()[ChoicefromArray - 65].FullName);
         }
         else Debug.Log("yok");
         while (!AudioLoaderHelper.isDone)
