@@ -91,7 +91,7 @@ public static class Program
     {
         Console.WriteLine(indent + shown.gameObject.name + " active=" + (shown.gameObject.activeSelf ? "true" : "false"));
         foreach (Component component in shown.gameObject.GetComponents<Component>())
-            if (!(component is Transform)) Console.WriteLine(indent + "  " + component.GetType().Name + " " + component);
+            if (!(component is Transform)) Console.WriteLine((indent + "  " + component.GetType().Name + " " + component).TrimEnd());
         for (int i = 0; i < shown.childCount; i++) Show(shown.GetChild(i), indent + "  ");
     }
 

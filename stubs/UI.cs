@@ -62,7 +62,6 @@ namespace UnityEngine.UI
     public class Image : Behaviour
     {
         public Sprite sprite;
-        public Color color = new Color(1f, 1f, 1f);
 
         public void SetNativeSize()
         {

@@ -90,8 +90,6 @@ namespace UnityEngine
     {
         public GameObject gameObject;
 
-        public Transform transform => gameObject.transform;
-
         public T GetComponent<T>() => gameObject.GetComponent<T>();
 
         public T[] GetComponentsInChildren<T>() => gameObject.GetComponentsInChildren<T>();
