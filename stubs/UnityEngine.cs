@@ -59,7 +59,8 @@ namespace UnityEngine
 
         public T GetComponent<T>()
         {
-            return GetComponents<T>().Length > 0 ? GetComponents<T>()[0] : default(T);
+            T[] found = GetComponents<T>();
+            return found.Length > 0 ? found[0] : default(T);
         }
 
         public T[] GetComponents<T>()
@@ -215,14 +216,13 @@ namespace UnityEngine
 
     public struct Color
     {
-        public float r, g, b, a;
+        public float r, g, b;
 
         public Color(float r, float g, float b)
         {
             this.r = r;
             this.g = g;
             this.b = b;
-            a = 1f;
         }
 
         public override string ToString() => FormattableString.Invariant($"{r},{g},{b}");
