@@ -34,7 +34,13 @@ public class SequencerTests : HostTest
         Run("click SoundPack2");
         for (int pad = 1; pad <= 32; pad++) Run("call _MixerButtonFunction\ncall APlay" + pad + "\ncall _ButtonSeqBool30\ncall _SSequencerClose");
         string played = Run("wait 7.2");
-        for (int pad = 1; pad <= 32; pad++) Assert.Equal(2, PlayTimes(played, pad).Length);
+        for (int pad = 1; pad <= 32; pad++)
+        {
+            float[] times = PlayTimes(played, pad);
+            Assert.Equal(2, times.Length);
+            // 30 steps of 60 / 140 / 4 s, each waited out to the next frame of 1/60 s: 7 frames.
+            Assert.Equal(30 * 7 / 60f, times[1] - times[0], 0.02f);
+        }
     }
 
     [Fact]
