@@ -378,7 +378,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 	
 	string ButonNumarasi (string str)
 	{ //Geri dönen deðer, Selectionun saniyesinden top buton numarasýný önceleyip verir.
-		string num = str.Substring (0, str.LastIndexOf ("#"));
+		string num = str.LastIndexOf ("#") < 0 ? str : str.Substring (0, str.LastIndexOf ("#"));
 		return num;
 
 
