@@ -29,7 +29,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         LPButtonOnTv = GameObject.Find("LPButtonOnTv").GetComponent<Text>();
         LPButtonON = GameObject.Find("LPButtonON").GetComponent<Button>();
 
-        OffColor = (LPButtonOnTv).color;
+        OffColor = LPButtonOnTv.color;
         MixerButtonGlowLP = GameObject.Find("MixerButtonGlowLP").GetComponent<Image>();
         MixerButtonGlowLP.enabled = false;
 
@@ -38,10 +38,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float local_AudioVolumeSlider = (float)AudioVolumeSlider.GetComponent<Slider>().value;
-                AudioSource[WhichSequenceFunction()].volume = local_AudioVolumeSlider / 100;
-                int local_AudioVolumeSliderInt = (int)local_AudioVolumeSlider;
-                AudioVolumeTv.text = local_AudioVolumeSliderInt.ToString();
+                float LocalAudioVolumeSlider = AudioVolumeSlider.value;
+                AudioSource[WhichSequenceFunction()].volume = LocalAudioVolumeSlider / 100;
+                AudioVolumeTv.text = ((int)LocalAudioVolumeSlider).ToString();
             }
         );
 
@@ -50,7 +49,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalPitchSlider = (float)PitchSlider.GetComponent<Slider>().value;
+                float LocalPitchSlider = PitchSlider.value;
                 AudioSource[WhichSequenceFunction()].pitch = LocalPitchSlider;
                 PitchTv.text = LocalPitchSlider.ToString("0.0");
             }
@@ -61,7 +60,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalStereoPanSlider = (float)StereoPanSlider.GetComponent<Slider>().value;
+                float LocalStereoPanSlider = StereoPanSlider.value;
                 AudioSource[WhichSequenceFunction()].panStereo = LocalStereoPanSlider;
                 StereoPanTv.text = LocalStereoPanSlider.ToString("0.0");
             }
@@ -72,10 +71,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalLPCutOffSlider = (int)LPCutOffSlider.GetComponent<Slider>().value;
-                LowPass[WhichSequenceFunction()].cutoffFrequency = (int)LocalLPCutOffSlider;
-                int LocalCutOffSlidertoInt = (int)LocalLPCutOffSlider / 10;
-                LPCutOffTv.text = LocalCutOffSlidertoInt.ToString();
+                float LocalLPCutOffSlider = (int)LPCutOffSlider.value;
+                LowPass[WhichSequenceFunction()].cutoffFrequency = LocalLPCutOffSlider;
+                LPCutOffTv.text = ((int)LocalLPCutOffSlider / 10).ToString();
             }
         );
 
@@ -84,9 +82,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalLPResonanceSlider_amt = (float)LPResonanceSlider.GetComponent<Slider>().value;
-                LowPass[WhichSequenceFunction()].lowpassResonanceQ = LocalLPResonanceSlider_amt;
-                LPResonanceTv.text = LocalLPResonanceSlider_amt.ToString("0.0");
+                float LocalLPResonanceSlider = LPResonanceSlider.value;
+                LowPass[WhichSequenceFunction()].lowpassResonanceQ = LocalLPResonanceSlider;
+                LPResonanceTv.text = LocalLPResonanceSlider.ToString("0.0");
             }
         );
 
@@ -98,7 +96,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         HPButtonOnTv = GameObject.Find("HPButtonOnTv").GetComponent<Text>();
         HPButtonON = GameObject.Find("HPButtonON").GetComponent<Button>();
 
-        OffColor = (HPButtonOnTv).color;
+        OffColor = HPButtonOnTv.color;
         MixerButtonGlowHP = GameObject.Find("MixerButtonGlowHP").GetComponent<Image>();
         MixerButtonGlowHP.enabled = false;
 
@@ -107,10 +105,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalHPCutOffSlider = (int)HPCutOffSlider.GetComponent<Slider>().value;
-                HighPass[WhichSequenceFunction()].cutoffFrequency = (int)LocalHPCutOffSlider;
-                int LocalCutOffSlidertoInt = (int)LocalHPCutOffSlider / 10;
-                HPCutOffTv.text = LocalCutOffSlidertoInt.ToString();
+                float LocalHPCutOffSlider = (int)HPCutOffSlider.value;
+                HighPass[WhichSequenceFunction()].cutoffFrequency = LocalHPCutOffSlider;
+                HPCutOffTv.text = ((int)LocalHPCutOffSlider / 10).ToString();
             }
         );
 
@@ -119,9 +116,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalHPResonanceSlider_amt = (float)HPResonanceSlider.GetComponent<Slider>().value;
-                HighPass[WhichSequenceFunction()].highpassResonanceQ = LocalHPResonanceSlider_amt;
-                HPResonanceTv.text = LocalHPResonanceSlider_amt.ToString("0.0");
+                float LocalHPResonanceSlider = HPResonanceSlider.value;
+                HighPass[WhichSequenceFunction()].highpassResonanceQ = LocalHPResonanceSlider;
+                HPResonanceTv.text = LocalHPResonanceSlider.ToString("0.0");
             }
         );
 
@@ -144,10 +141,9 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalEchoDelaySlider = (float)EchoDelaySlider.GetComponent<Slider>().value;
+                float LocalEchoDelaySlider = EchoDelaySlider.value;
                 Echo[WhichSequenceFunction()].delay = (int)LocalEchoDelaySlider;
-                int LocalEchoDelaySliderInt = (int)LocalEchoDelaySlider;
-                EchoDelayTv.text = LocalEchoDelaySliderInt.ToString();
+                EchoDelayTv.text = ((int)LocalEchoDelaySlider).ToString();
             }
         );
 
@@ -156,7 +152,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalEchoDecayRatioSlider = (float)EchoDecayRatioSlider.GetComponent<Slider>().value;
+                float LocalEchoDecayRatioSlider = EchoDecayRatioSlider.value;
                 Echo[WhichSequenceFunction()].decayRatio = LocalEchoDecayRatioSlider;
                 EchoDecayRatioTv.text = LocalEchoDecayRatioSlider.ToString("0.00");
             }
@@ -167,7 +163,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalEchoWetMixSlider = (float)EchoWetMixSlider.GetComponent<Slider>().value;
+                float LocalEchoWetMixSlider = EchoWetMixSlider.value;
                 Echo[WhichSequenceFunction()].wetMix = LocalEchoWetMixSlider;
                 EchoWetMixTv.text = LocalEchoWetMixSlider.ToString("0.00");
             }
@@ -178,7 +174,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalEchoDryMixSlider = (float)EchoDryMixSlider.GetComponent<Slider>().value;
+                float LocalEchoDryMixSlider = EchoDryMixSlider.value;
                 Echo[WhichSequenceFunction()].dryMix = LocalEchoDryMixSlider;
                 EchoDryMixTv.text = LocalEchoDryMixSlider.ToString("0.00");
             }
@@ -198,7 +194,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalDistortionSlider = (float)DistortionSlider.GetComponent<Slider>().value;
+                float LocalDistortionSlider = DistortionSlider.value;
                 Distortion[WhichSequenceFunction()].distortionLevel = LocalDistortionSlider;
                 DistortionTv.text = LocalDistortionSlider.ToString("0.00");
             }
@@ -230,7 +226,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusDryMixSlider = (float)ChorusDryMixSlider.GetComponent<Slider>().value;
+                float LocalChorusDryMixSlider = ChorusDryMixSlider.value;
                 Chorus[WhichSequenceFunction()].dryMix = LocalChorusDryMixSlider;
                 ChorusDryMixTv.text = LocalChorusDryMixSlider.ToString("0.00");
             }
@@ -241,7 +237,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusWetMix1Slider = (float)ChorusWetMix1Slider.GetComponent<Slider>().value;
+                float LocalChorusWetMix1Slider = ChorusWetMix1Slider.value;
                 Chorus[WhichSequenceFunction()].wetMix1 = LocalChorusWetMix1Slider;
                 ChorusWetMix1Tv.text = LocalChorusWetMix1Slider.ToString("0.00");
             }
@@ -252,7 +248,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusWetMix2Slider = (float)ChorusWetMix2Slider.GetComponent<Slider>().value;
+                float LocalChorusWetMix2Slider = ChorusWetMix2Slider.value;
                 Chorus[WhichSequenceFunction()].wetMix2 = LocalChorusWetMix2Slider;
                 ChorusWetMix2Tv.text = LocalChorusWetMix2Slider.ToString("0.00");
             }
@@ -263,7 +259,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusWetMix3Slider = (float)ChorusWetMix3Slider.GetComponent<Slider>().value;
+                float LocalChorusWetMix3Slider = ChorusWetMix3Slider.value;
                 Chorus[WhichSequenceFunction()].wetMix3 = LocalChorusWetMix3Slider;
                 ChorusWetMix3Tv.text = LocalChorusWetMix3Slider.ToString("0.00");
             }
@@ -274,7 +270,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusDelaySlider = (float)ChorusDelaySlider.GetComponent<Slider>().value;
+                float LocalChorusDelaySlider = ChorusDelaySlider.value;
                 Chorus[WhichSequenceFunction()].delay = LocalChorusDelaySlider;
                 ChorusDelayTv.text = LocalChorusDelaySlider.ToString("0.0");
             }
@@ -285,7 +281,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusRateSlider = (float)ChorusRateSlider.GetComponent<Slider>().value;
+                float LocalChorusRateSlider = ChorusRateSlider.value;
                 Chorus[WhichSequenceFunction()].rate = LocalChorusRateSlider;
                 ChorusRateTv.text = LocalChorusRateSlider.ToString("0.0");
             }
@@ -296,7 +292,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                float LocalChorusDepthSlider = (float)ChorusDepthSlider.GetComponent<Slider>().value;
+                float LocalChorusDepthSlider = ChorusDepthSlider.value;
                 Chorus[WhichSequenceFunction()].depth = LocalChorusDepthSlider;
                 ChorusDepthTv.text = LocalChorusDepthSlider.ToString("0.00");
             }
@@ -314,7 +310,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         (
             delegate (float value)
             {
-                int LocalReverbSlider = (int)ReverbSlider.GetComponent<Slider>().value;
+                int LocalReverbSlider = (int)ReverbSlider.value;
                 if (LocalReverbSlider == 1)
                 {
                     ReverbZone[WhichSequenceFunction()].reverbPreset = AudioReverbPreset.Dizzy;
@@ -370,9 +366,8 @@ public partial class SequencerEngineScript : MonoBehaviour
         StereoPanTv.text = StereoPanSlider.value.ToString();
 
         // LP
-        int lpCutOffF = (int)LowPass[WhichPad].cutoffFrequency / 10;
         LPCutOffSlider.value = LowPass[WhichPad].cutoffFrequency;
-        LPCutOffTv.text = lpCutOffF.ToString("0");
+        LPCutOffTv.text = ((int)LowPass[WhichPad].cutoffFrequency / 10).ToString("0");
         LPResonanceSlider.value = LowPass[WhichPad].lowpassResonanceQ;
         LPResonanceTv.text = LPResonanceSlider.value.ToString("0.00");
         if (LowPass[WhichPad].isActiveAndEnabled == true) 
@@ -463,7 +458,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         }
 
         // Reverb
-        ReverbSlider.value = ReverZoneHelper(WhichPad);
+        ReverbSlider.value = ReverbZoneHelper(WhichPad);
         ReverbTv.text = ReverbSlider.value.ToString();
         if (ReverbZone[WhichPad].isActiveAndEnabled == true)
         {
@@ -476,9 +471,8 @@ public partial class SequencerEngineScript : MonoBehaviour
             MixerButtonGlowReverb.enabled = false;
         }
     }
-    int ReverZoneHelper(int pad)
+    int ReverbZoneHelper(int pad)
     {
-        int reverbInt = 0;
         int Dizzy = 1;
         int Drugged = 2;
         int Hallway = 3;
@@ -487,14 +481,14 @@ public partial class SequencerEngineScript : MonoBehaviour
         int Psychotic = 6;
         int Bathroom = 7;
 
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Dizzy) { reverbInt = Dizzy; return reverbInt; }
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Drugged) { reverbInt = Drugged; return reverbInt; }
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Hallway) { reverbInt = Hallway; return reverbInt; }
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.SewerPipe) { reverbInt = SewerPipe; return reverbInt; }
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Stoneroom) { reverbInt = Stoneroom; return reverbInt; }
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Psychotic) { reverbInt = Psychotic; return reverbInt; }
-        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Bathroom) { reverbInt = Bathroom; return reverbInt; }
-        return 4; // default(preset) to SewerPipe
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Dizzy) { return Dizzy; }
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Drugged) { return Drugged; }
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Hallway) { return Hallway; }
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.SewerPipe) { return SewerPipe; }
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Stoneroom) { return Stoneroom; }
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Psychotic) { return Psychotic; }
+        if (ReverbZone[pad].reverbPreset == AudioReverbPreset.Bathroom) { return Bathroom; }
+        return SewerPipe; // default(preset)
     }
     public void _fltrResetSequencerFX()
     {
