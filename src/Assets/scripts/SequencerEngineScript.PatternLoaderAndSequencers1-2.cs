@@ -377,7 +377,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 
 	
 	string ButonNumarasi (string str)
-	{ //Geri dönen deðer, Selectionun saniyesinden top buton numarasýný önceleyip verir.
+	{ //Geri dönen değer, Selectionun saniyesinden top buton numarasını önceleyip verir.
 		string num = str.LastIndexOf ("#") < 0 ? str : str.Substring (0, str.LastIndexOf ("#"));
 		return num;
 
@@ -385,7 +385,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 			}
 	
 	int StepNumarasi (string str)
-	{ //Geri dönen deðer, Selectionun saniyesinden baþlayarak kaç step ile iþlemde olacaðýný bildirir.
+	{ //Geri dönen değer, Selectionun saniyesinden başlayarak kaç step ile işlemde olacağını bildirir.
 		
 		string step = str.Substring (str.LastIndexOf ("#") + 1, 2);
 		int something = System.Convert.ToInt16 (step);

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 public partial class SequencerEngineScript : MonoBehaviour
 {
-    // 31 adet LED, 32 adet LED'e ait olan Sequencer'Ä±n kod satÄ±rlarÄ± tekrarlanarak oluÅŸturulmuÅŸtur.
+    // 31 adet LED, 32 adet LED'e ait olan Sequencer'ın kod satırları tekrarlanarak oluşturulmuştur.
     #region 31 - Alan Sequencer 
     private IEnumerator Sequencer31Beat19()
     {
@@ -576,7 +576,7 @@ public partial class SequencerEngineScript : MonoBehaviour
 
 
     #region 1-31 Sequencer
-    //Ä°lgili sequencer aktifken buton rengi deÄŸiÅŸsin.
+    //İlgili sequencer aktifken buton rengi değişsin.
     private void ButtonPressed(bool CurrentSeqBool, Button CurrentBtn)
     {
         if (CurrentSeqBool == true)
@@ -589,7 +589,7 @@ public partial class SequencerEngineScript : MonoBehaviour
             CurrentBtn.image.sprite = SeqReleased;
         }
     }
-    //Aktifse tÃ¼m sequencerlar kontrol edilsin
+    //Aktifse tüm sequencerlar kontrol edilsin
     private void AktifSequencerlarKontrolEdilsin()
     {
         if (SEQUENCER1isOn == true)
