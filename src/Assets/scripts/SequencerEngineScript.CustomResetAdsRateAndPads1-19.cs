@@ -332,10 +332,10 @@ public partial class SequencerEngineScript : MonoBehaviour
 
     void TimerHandlerForSplashHide()
     {
-        StartCoroutine(WaitThenDoThings(0.5f));
+        StartCoroutine(WaitThenHideSplash(0.5f));
     }
 
-    IEnumerator WaitThenDoThings(float time)
+    IEnumerator WaitThenHideSplash(float time)
     {
         yield return new WaitForSeconds(time);
         //Code inside this block will be executed after the wait time in the declaration.

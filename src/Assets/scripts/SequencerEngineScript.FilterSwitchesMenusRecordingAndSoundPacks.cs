@@ -298,7 +298,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
         StartCoroutine(RecordfileProcess(0.15f));
     }
 
-    private void TrimTrim() {
+    private void TrimRecording() {
         AudioClip RecordedClip = MyAudioClip;
         float RecordedLength = RecordedClip.length;
         float RecordedSamples = RecordedClip.samples;
@@ -312,8 +312,8 @@ public partial class SequencerEngineScript : MonoBehaviour {
         MyAudioClip.SetData(RecordedData, 0);
     }
 
-    private IEnumerator DoInOrder() {
-        TrimTrim();
+    private IEnumerator TrimAndSaveRecording() {
+        TrimRecording();
         yield return null;
         SaveFunction();
         ElapsedTime = 0.0f;
@@ -340,7 +340,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 
     private IEnumerator RecordfileProcess(float bekle) {
         yield return new WaitForSeconds(bekle);
-        StartCoroutine(DoInOrder());
+        StartCoroutine(TrimAndSaveRecording());
     }
 
     // timer calculations
@@ -405,7 +405,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 
     // Sound Pack Menu Section 1 ->
 
-    private void installSounPackPanelElements() {
+    private void installSoundPackPanelElements() {
         SoundPack1 = GameObject.Find("SoundPack1").GetComponent<Button>();
         SoundPack2 = GameObject.Find("SoundPack2").GetComponent<Button>();
         SoundPack3 = GameObject.Find("SoundPack3").GetComponent<Button>();
@@ -618,10 +618,10 @@ public partial class SequencerEngineScript : MonoBehaviour {
     }
 
     private void TimerHandler() {
-        StartCoroutine(WaitThenDoThingsloading(4.0f));
+        StartCoroutine(WaitThenHideLoadinginfo(4.0f));
     }
 
-    private IEnumerator WaitThenDoThingsloading(float time) {
+    private IEnumerator WaitThenHideLoadinginfo(float time) {
         yield return new WaitForSeconds(time);
 
         Loadinginfo.SetActive(false);

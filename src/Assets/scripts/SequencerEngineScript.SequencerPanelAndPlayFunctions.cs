@@ -71,265 +71,265 @@ public partial class SequencerEngineScript : MonoBehaviour
     {
         if (SEQUENCER1isOn)
         {
-            BMPmines(1);
+            BPMminus(1);
         }
         else if (SEQUENCER2isOn)
         {
-            BMPmines(2);
+            BPMminus(2);
         }
         else if (SEQUENCER3isOn)
         {
-            BMPmines(3);
+            BPMminus(3);
         }
         else if (SEQUENCER4isOn)
         {
-            BMPmines(4);
+            BPMminus(4);
         }
         else if (SEQUENCER5isOn)
         {
-            BMPmines(5);
+            BPMminus(5);
         }
         else if (SEQUENCER6isOn)
         {
-            BMPmines(6);
+            BPMminus(6);
         }
         else if (SEQUENCER7isOn)
         {
-            BMPmines(7);
+            BPMminus(7);
         }
         else if (SEQUENCER8isOn)
         {
-            BMPmines(8);
+            BPMminus(8);
         }
         else if (SEQUENCER9isOn)
         {
-            BMPmines(9);
+            BPMminus(9);
         }
         else if (SEQUENCER10isOn)
         {
-            BMPmines(10);
+            BPMminus(10);
         }
         else if (SEQUENCER11isOn)
         {
-            BMPmines(11);
+            BPMminus(11);
         }
         else if (SEQUENCER12isOn)
         {
-            BMPmines(12);
+            BPMminus(12);
         }
         else if (SEQUENCER13isOn)
         {
-            BMPmines(13);
+            BPMminus(13);
         }
         else if (SEQUENCER14isOn)
         {
-            BMPmines(14);
+            BPMminus(14);
         }
         else if (SEQUENCER15isOn)
         {
-            BMPmines(15);
+            BPMminus(15);
         }
         else if (SEQUENCER16isOn)
         {
-            BMPmines(16);
+            BPMminus(16);
         }
         else if (SEQUENCER17isOn)
         {
-            BMPmines(17);
+            BPMminus(17);
         }
         else if (SEQUENCER18isOn)
         {
-            BMPmines(18);
+            BPMminus(18);
         }
         else if (SEQUENCER19isOn)
         {
-            BMPmines(19);
+            BPMminus(19);
         }
         else if (SEQUENCER20isOn)
         {
-            BMPmines(20);
+            BPMminus(20);
         }
         else if (SEQUENCER21isOn)
         {
-            BMPmines(21);
+            BPMminus(21);
         }
         else if (SEQUENCER22isOn)
         {
-            BMPmines(22);
+            BPMminus(22);
         }
         else if (SEQUENCER23isOn)
         {
-            BMPmines(23);
+            BPMminus(23);
         }
         else if (SEQUENCER24isOn)
         {
-            BMPmines(24);
+            BPMminus(24);
         }
         else if (SEQUENCER25isOn)
         {
-            BMPmines(25);
+            BPMminus(25);
         }
         else if (SEQUENCER26isOn)
         {
-            BMPmines(26);
+            BPMminus(26);
         }
         else if (SEQUENCER27isOn)
         {
-            BMPmines(27);
+            BPMminus(27);
         }
         else if (SEQUENCER28isOn)
         {
-            BMPmines(28);
+            BPMminus(28);
         }
         else if (SEQUENCER29isOn)
         {
-            BMPmines(29);
+            BPMminus(29);
         }
         else if (SEQUENCER30isOn)
         {
-            BMPmines(30);
+            BPMminus(30);
         }
         else if (SEQUENCER31isOn)
         {
-            BMPmines(31);
+            BPMminus(31);
         }
         else if (SEQUENCER32isOn)
         {
-            BMPmines(32);
+            BPMminus(32);
         }
     }
     public void _SBPMplusSequencer()
     {
         if (SEQUENCER1isOn)
         {
-            BMPplus(1);
+            BPMplus(1);
         }
         else if (SEQUENCER2isOn)
         {
-            BMPplus(2);
+            BPMplus(2);
         }
         else if (SEQUENCER3isOn)
         {
-            BMPplus(3);
+            BPMplus(3);
         }
         else if (SEQUENCER4isOn)
         {
-            BMPplus(4);
+            BPMplus(4);
         }
         else if (SEQUENCER5isOn)
         {
-            BMPplus(5);
+            BPMplus(5);
         }
         else if (SEQUENCER6isOn)
         {
-            BMPplus(6);
+            BPMplus(6);
         }
         else if (SEQUENCER7isOn)
         {
-            BMPplus(7);
+            BPMplus(7);
         }
         else if (SEQUENCER8isOn)
         {
-            BMPplus(8);
+            BPMplus(8);
         }
         else if (SEQUENCER9isOn)
         {
-            BMPplus(9);
+            BPMplus(9);
         }
         else if (SEQUENCER10isOn)
         {
-            BMPplus(10);
+            BPMplus(10);
         }
         else if (SEQUENCER11isOn)
         {
-            BMPplus(11);
+            BPMplus(11);
         }
         else if (SEQUENCER12isOn)
         {
-            BMPplus(12);
+            BPMplus(12);
         }
         else if (SEQUENCER13isOn)
         {
-            BMPplus(13);
+            BPMplus(13);
         }
         else if (SEQUENCER14isOn)
         {
-            BMPplus(14);
+            BPMplus(14);
         }
         else if (SEQUENCER15isOn)
         {
-            BMPplus(15);
+            BPMplus(15);
         }
         else if (SEQUENCER16isOn)
         {
-            BMPplus(16);
+            BPMplus(16);
         }
         else if (SEQUENCER17isOn)
         {
-            BMPplus(17);
+            BPMplus(17);
         }
         else if (SEQUENCER18isOn)
         {
-            BMPplus(18);
+            BPMplus(18);
         }
         else if (SEQUENCER19isOn)
         {
-            BMPplus(19);
+            BPMplus(19);
         }
         else if (SEQUENCER20isOn)
         {
-            BMPplus(20);
+            BPMplus(20);
         }
         else if (SEQUENCER21isOn)
         {
-            BMPplus(21);
+            BPMplus(21);
         }
         else if (SEQUENCER22isOn)
         {
-            BMPplus(22);
+            BPMplus(22);
         }
         else if (SEQUENCER23isOn)
         {
-            BMPplus(23);
+            BPMplus(23);
         }
         else if (SEQUENCER24isOn)
         {
-            BMPplus(24);
+            BPMplus(24);
         }
         else if (SEQUENCER25isOn)
         {
-            BMPplus(25);
+            BPMplus(25);
         }
         else if (SEQUENCER26isOn)
         {
-            BMPplus(26);
+            BPMplus(26);
         }
         else if (SEQUENCER27isOn)
         {
-            BMPplus(27);
+            BPMplus(27);
         }
         else if (SEQUENCER28isOn)
         {
-            BMPplus(28);
+            BPMplus(28);
         }
         else if (SEQUENCER29isOn)
         {
-            BMPplus(29);
+            BPMplus(29);
         }
         else if (SEQUENCER30isOn)
         {
-            BMPplus(30);
+            BPMplus(30);
         }
         else if (SEQUENCER31isOn)
         {
-            BMPplus(31);
+            BPMplus(31);
         }
         else if (SEQUENCER32isOn)
         {
-            BMPplus(32);
+            BPMplus(32);
         }
     }
-    void BMPmines(int WhichPad)
+    void BPMminus(int WhichPad)
     {
         if (BPMSeq[WhichPad] >= 20)
         {
@@ -339,7 +339,7 @@ public partial class SequencerEngineScript : MonoBehaviour
 
         }
     }
-    void BMPplus(int WhichPad)
+    void BPMplus(int WhichPad)
     {
         if (BPMSeq[WhichPad] < 240)
         {

@@ -775,8 +775,8 @@ public partial class SequencerEngineScript : MonoBehaviour
 
     private void LightFunction(int WhichPad, int WhichStep)
     {
-        SeqencerLED[WhichStep].sprite = Green;
-        StartCoroutine(BlueLed(SeqencerLED[WhichStep], SeqBeatTime[WhichPad]));
+        SequencerLED[WhichStep].sprite = Green;
+        StartCoroutine(BlueLed(SequencerLED[WhichStep], SeqBeatTime[WhichPad]));
 
     }
     #endregion

@@ -292,7 +292,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 	UI.Button[] AssignmentPad = new UI.Button[33];
 	UI.Image[] AssignButtonimages = new UI.Image[33];
 
-	UI.Image[] SeqencerLED = new UI.Image[32];
+	UI.Image[] SequencerLED = new UI.Image[32];
 
 	UI.Image[] SoundObjectImage = new UI.Image[97];
 	UI.Image[] SoundObjectBimage = new UI.Image[49];
@@ -431,7 +431,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 		}
 		b = 1;
 		while (b <= 30) {
-			SeqencerLED [b] = SequencerButton [b].GetComponentsInChildren<UI.Image> () [1];
+			SequencerLED [b] = SequencerButton [b].GetComponentsInChildren<UI.Image> () [1];
 			b++;
 		}
 
@@ -463,7 +463,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 		installSequencerSoundFilters ();
 
 		RecordsMenu = GameObject.Find ("RecMenu");
-		installSounPackPanelElements ();
+		installSoundPackPanelElements ();
 		installCustomSectionElements ();
 		TimerHandlerForSplashHide ();
 
