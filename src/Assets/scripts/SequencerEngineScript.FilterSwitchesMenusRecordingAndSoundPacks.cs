@@ -148,7 +148,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
     // helper functions for main bottons to get the glow
     private void MainButtonPressed(bool CurrentBool, Button CurrentBtn) {
         if (CurrentBool) {
-            CurrentBtn.image.sprite = MainButtonPrsd; ;
+            CurrentBtn.image.sprite = MainButtonPrsd;
         } else {
             CurrentBtn.image.sprite = MainButton;
         }

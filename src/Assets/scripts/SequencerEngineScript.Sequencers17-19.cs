@@ -2,10 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.Purchasing;
-using UnityEngine.Purchasing;
-using System.Collections;
-using System.Collections.Generic;
-using UnityEngine;
 
 
 public partial class SequencerEngineScript : MonoBehaviour

@@ -18,7 +18,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 19);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat20()
     {
@@ -32,7 +32,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 20);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat21()
     {
@@ -45,7 +45,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 21);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat22()
     {
@@ -58,7 +58,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 22);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat23()
     {
@@ -71,7 +71,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 23);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat24()
     {
@@ -84,7 +84,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 24);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat25()
     {
@@ -97,7 +97,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 25);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat26()
     {
@@ -110,7 +110,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 26);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat27()
     {
@@ -123,7 +123,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 27);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat28()
     {
@@ -136,7 +136,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 28);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat29()
     {
@@ -149,7 +149,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 29);
-        };
+        }
     }
     private IEnumerator Sequencer31Beat30()
     {
@@ -162,7 +162,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER31isOn == true)
         {
             LightFunction(31, 30);
-        };
+        }
     }
     #endregion
     #region 32 - Alan Sequencer
@@ -172,7 +172,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 1);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat1()
     {
@@ -185,7 +185,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 1);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat2()
     {
@@ -198,7 +198,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 2);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat3()
     {
@@ -211,7 +211,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 3);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat4()
     {
@@ -224,7 +224,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 4);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat5()
     {
@@ -239,7 +239,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 5);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat6()
     {
@@ -253,7 +253,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 6);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat7()
     {
@@ -266,7 +266,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 7);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat8()
     {
@@ -279,7 +279,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 8);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat9()
     {
@@ -292,7 +292,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 9);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat10()
     {
@@ -305,7 +305,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 10);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat11()
     {
@@ -318,7 +318,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 11);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat12()
     {
@@ -331,7 +331,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 12);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat13()
     {
@@ -344,7 +344,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 13);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat14()
     {
@@ -357,7 +357,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 14);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat15()
     {
@@ -370,7 +370,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 15);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat16()
     {
@@ -383,7 +383,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 16);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat17()
     {
@@ -396,7 +396,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 17);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat18()
     {
@@ -409,7 +409,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 18);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat19()
     {
@@ -422,7 +422,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 19);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat20()
     {
@@ -435,7 +435,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 20);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat21()
     {
@@ -448,7 +448,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 21);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat22()
     {
@@ -461,7 +461,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 22);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat23()
     {
@@ -474,7 +474,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 23);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat24()
     {
@@ -487,7 +487,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 24);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat25()
     {
@@ -500,7 +500,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 25);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat26()
     {
@@ -513,7 +513,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 26);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat27()
     {
@@ -526,7 +526,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 27);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat28()
     {
@@ -539,7 +539,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 28);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat29()
     {
@@ -552,7 +552,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 29);
-        };
+        }
     }
     private IEnumerator Sequencer32Beat30()
     {
@@ -565,7 +565,7 @@ public partial class SequencerEngineScript : MonoBehaviour
         if (SEQUENCER32isOn == true)
         {
             LightFunction(32, 30);
-        };
+        }
     }
 
     #endregion
