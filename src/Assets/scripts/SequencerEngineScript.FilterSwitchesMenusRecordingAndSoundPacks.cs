@@ -288,10 +288,9 @@ public partial class SequencerEngineScript : MonoBehaviour {
 
     private void StopRecordingAndSave() {
         Recordinfo.SetActive(true);
-        int Loader = PlayerPrefs.GetInt("lastSaved");
-        Loader++;
-        string tempRecordText = "Sound_" + Loader + " saving";
-        RecinfoText.text = tempRecordText;
+        int RecordNumber = PlayerPrefs.GetInt("lastSaved");
+        RecordNumber++;
+        RecinfoText.text = "Sound_" + RecordNumber + " saving";
         StartCoroutine(CloseRecinfo(4.0f));
         Microphone.End(null);
         EndofTimeinterval();
@@ -320,17 +319,16 @@ public partial class SequencerEngineScript : MonoBehaviour {
     }
 
     private void SaveFunction() {
-        int MySaver = PlayerPrefs.GetInt("lastSaved");
-        MySaver++;
-        string filename = "Sound_" + MySaver;
-        SavWav.Save(filename, MyAudioClip);
-        RecinfoText.text = "Sound " + MySaver.ToString() + " Saving";
-        if (MySaver == 16) {
+        int RecordNumber = PlayerPrefs.GetInt("lastSaved");
+        RecordNumber++;
+        SavWav.Save("Sound_" + RecordNumber, MyAudioClip);
+        RecinfoText.text = "Sound " + RecordNumber + " Saving";
+        if (RecordNumber == 16) {
             PlayerPrefs.SetInt("lastSaved", 0);
         } else {
-            PlayerPrefs.SetInt("lastSaved", MySaver);
+            PlayerPrefs.SetInt("lastSaved", RecordNumber);
         }
-        KayitDuzenleyici(MySaver);
+        KayitDuzenleyici(RecordNumber);
     }
 
     private IEnumerator CloseRecinfo(float bekle) {

@@ -378,8 +378,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 	
 	string ButonNumarasi (string str)
 	{ //Geri dönen değer, Selectionun saniyesinden top buton numarasını önceleyip verir.
-		string num = str.LastIndexOf ("#") < 0 ? str : str.Substring (0, str.LastIndexOf ("#"));
-		return num;
+		return str.LastIndexOf ("#") < 0 ? str : str.Substring (0, str.LastIndexOf ("#"));
 
 
 			}
@@ -388,21 +387,16 @@ public partial class SequencerEngineScript : MonoBehaviour {
 	{ //Geri dönen değer, Selectionun saniyesinden başlayarak kaç step ile işlemde olacağını bildirir.
 		
 		string step = str.Substring (str.LastIndexOf ("#") + 1, 2);
-		int something = System.Convert.ToInt16 (step);
-		return something;
+		return System.Convert.ToInt16 (step);
 	}
 
 	private float GetDecimal (float Kesirli) 
 	{
-		int x = (int)Kesirli;
-		float y = x - Kesirli;
-		return y;
+		return (int)Kesirli - Kesirli;
 	}
 	private int GetWholeNumber (float Kesirli)
 	{
-		int x = (int)Kesirli;
-
-		return x;
+		return (int)Kesirli;
 	}
 
 

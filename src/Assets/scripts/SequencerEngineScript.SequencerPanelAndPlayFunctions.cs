@@ -1352,9 +1352,7 @@ public partial class SequencerEngineScript : MonoBehaviour
     {
         for (int x = 1; x <= 30; x += 1)
         {
-            int index = x;
-            string methodName = "Sequencer" + CurrentCoroutine + "Beat" + index;
-            StopCoroutine(methodName);
+            StopCoroutine("Sequencer" + CurrentCoroutine + "Beat" + x);
         }
     }
 }

@@ -239,8 +239,7 @@ CustomSesNumunelerininisiklariniYak();
         });
         for (int a = 1; a <= 96; a++) {
             int capturedIterator = a;
-            string SoundObjectSearch = ("SoundObject" + capturedIterator);
-            SoundObject[capturedIterator] = GameObject.Find(SoundObjectSearch);
+            SoundObject[capturedIterator] = GameObject.Find("SoundObject" + capturedIterator);
             SoundObjectImage[capturedIterator] = SoundObject[capturedIterator].GetComponentsInChildren<Image>()[1];
             SoundObjectA[capturedIterator] = SoundObject[capturedIterator].GetComponentsInChildren<Button>()[0];
             SoundObjectB[capturedIterator] = SoundObject[capturedIterator].GetComponentsInChildren<Button>()[1];

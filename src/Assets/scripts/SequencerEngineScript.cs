@@ -325,14 +325,13 @@ public partial class SequencerEngineScript : MonoBehaviour {
 		// ASSIGMENT PANEL
 
 		while (i <= 32) {
-			// Captured i isimlendirmesi eklendi
-			var CapturediteratorA = i;
+			var CapturedPad = i;
 					
-			AssignmentPad[CapturediteratorA] = AssigmentPanel.GetComponentsInChildren<UI.Button> () [CapturediteratorA - 1];
+			AssignmentPad[CapturedPad] = AssigmentPanel.GetComponentsInChildren<UI.Button> () [CapturedPad - 1];
 
-			AssignButtonimages[CapturediteratorA] = AssignmentPad[CapturediteratorA].GetComponentsInChildren<UI.Image> () [1];
-			AssignButtonimages[CapturediteratorA].enabled = false;
-			AssignmentPad [CapturediteratorA].onClick.AddListener (() => AssignFunction (CapturediteratorA, AssignButtonimages[CapturediteratorA]));
+			AssignButtonimages[CapturedPad] = AssignmentPad[CapturedPad].GetComponentsInChildren<UI.Image> () [1];
+			AssignButtonimages[CapturedPad].enabled = false;
+			AssignmentPad [CapturedPad].onClick.AddListener (() => AssignFunction (CapturedPad, AssignButtonimages[CapturedPad]));
 			i++;
 		}
 		// FOR PADs
@@ -340,18 +339,14 @@ public partial class SequencerEngineScript : MonoBehaviour {
 		int j = 1;
 
 		while (j <= 32) {
-			int CaptureA = j;
+			PAD [j] = GameObject.Find ("Button" + j).GetComponent<UI.Button> ();
 
-			string PADNAME = "Button" + CaptureA;
-
-			PAD [CaptureA] = GameObject.Find (PADNAME).GetComponent<UI.Button> ();
-
-			Pauseicons [CaptureA] = PAD[CaptureA].GetComponentsInChildren<UI.Image>()[1];
-			Pauseicons [CaptureA].enabled = false;
+			Pauseicons [j] = PAD[j].GetComponentsInChildren<UI.Image>()[1];
+			Pauseicons [j].enabled = false;
 
 			//Pad Icon
-			Seqicon[CaptureA] = PAD[CaptureA].GetComponentsInChildren<UI.Image>()[2];
-			Seqicon[CaptureA].enabled = false;
+			Seqicon[j] = PAD[j].GetComponentsInChildren<UI.Image>()[2];
+			Seqicon[j].enabled = false;
 
 			j++;
 		}
@@ -422,11 +417,7 @@ public partial class SequencerEngineScript : MonoBehaviour {
 		int b = 1;
 
 		while (b <= 30) {
-
-			// Captured i isimlendirmesi eklendi
-			var CapturediteratorB = b;
-			string CapturedstringA = "Seq1Button" + CapturediteratorB;
-			SequencerButton [CapturediteratorB] = GameObject.Find (CapturedstringA).GetComponent<UI.Button> ();
+			SequencerButton [b] = GameObject.Find ("Seq1Button" + b).GetComponent<UI.Button> ();
 			b++;
 		}
 		b = 1;
