@@ -993,8 +993,7 @@ public partial class SequencerEngineScript : MonoBehaviour
     // checksAddress saver
     private void SequencerSaver(int WhichButton, int WhichSequence, int isOpen)
     {
-        string output = WhichButton.ToString() + "#" + WhichSequence.ToString();
-        PlayerPrefs.SetString(output, isOpen.ToString());
+        PlayerPrefs.SetString(WhichButton + "#" + WhichSequence, isOpen.ToString());
     }
 
 
