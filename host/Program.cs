@@ -64,13 +64,20 @@ public static class Program
                     Console.WriteLine("no slider " + name);
                     return;
                 }
-                slider.value = float.Parse(value, CultureInfo.InvariantCulture);
+                if (float.TryParse(value, CultureInfo.InvariantCulture, out float slid)) slider.value = slid;
+                else
+                {
+                    Console.WriteLine("no number " + value);
+                    return;
+                }
                 break;
             case "key":
-                PlayerLoop.Hold(Enum.Parse<KeyCode>(name));
+                if (Enum.TryParse(name, out KeyCode key)) PlayerLoop.Hold(key);
+                else Console.WriteLine("no key " + name);
                 return;
             case "wait":
-                PlayerLoop.Run(float.Parse(name, CultureInfo.InvariantCulture));
+                if (float.TryParse(name, CultureInfo.InvariantCulture, out float seconds)) PlayerLoop.Run(seconds);
+                else Console.WriteLine("no number " + name);
                 return;
             case "pause":
             case "resume":

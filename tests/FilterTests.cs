@@ -11,6 +11,9 @@ public class FilterTests : HostTest
         Assert.Contains("reverbPreset=Hallway", set);
         Assert.Contains("text=\"1.5\"", set);
         Assert.Contains("text=\"3\"", set);
+        string typo = Run("slide PitchSlider high\nslide PitchSlider\nshow PitchTv");
+        Assert.Contains("no number high\nno number \n", typo);
+        Assert.Contains("text=\"1.5\"", typo);
         foreach (string[] filter in new[] { new[] { "LowPass", "LP", "AudioLowPassFilter" }, new[] { "HighPass", "HP", "AudioHighPassFilter" }, new[] { "Echo", "Echo", "AudioEchoFilter" }, new[] { "Distortion", "Distortion", "AudioDistortionFilter" }, new[] { "Chorus", "Chorus", "AudioChorusFilter" }, new[] { "Reverb", "Reverb", "AudioReverbFilter" } })
         {
             string on = Run("call _Fltr" + filter[0] + "ON\nshow Audio7\nshow " + filter[1] + "ButtonOnTv\nshow MixerButtonGlow" + filter[1]);

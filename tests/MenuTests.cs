@@ -32,6 +32,7 @@ public class MenuTests : HostTest
     public void TheBackKeyOffersRatingThenQuitting()
     {
         Start();
+        Assert.Contains("no key Back", Run("key Back"));
         Assert.Contains("RatePanel active=true", Run("key Escape\nshow RatePanel"));
         Assert.Contains("Rate2=true", Run("call _RateStep2\nshow RatePanel"));
         Assert.Equal(1, PlayerPrefs.GetInt("RateOfferisDone"));

@@ -21,6 +21,7 @@ public class SequencerTests : HostTest
         Assert.Contains("text=\"140\"", opened);
         Assert.Contains("Seq1Button2 active=true\n  Image sprite=SeqPressed", opened);
         Assert.Contains("SeqIcon active=true\n    Image sprite=- enabled=true", opened);
+        Assert.Contains("no number a", Run("wait a"));
         string played = Run("wait 0.25\nshow Seq1Button2");
         Assert.Single(PlayTimes(played, 5));
         Assert.Contains("play Audio5 samplea/e", played);
