@@ -64,12 +64,12 @@ public static class Program
                     Console.WriteLine("no slider " + name);
                     return;
                 }
-                if (float.TryParse(value, CultureInfo.InvariantCulture, out float slid)) slider.value = slid;
-                else
+                if (!float.TryParse(value, CultureInfo.InvariantCulture, out float slid))
                 {
                     Console.WriteLine("no number " + value);
                     return;
                 }
+                slider.value = slid;
                 break;
             case "key":
                 if (Enum.TryParse(name, out KeyCode key)) PlayerLoop.Hold(key);
